@@ -58,6 +58,7 @@ public class Pause : MonoBehaviour {
 			FPSInputController.Gamepause=false;
 			// Builds the scene name from the current level, so 3 gives "level3".
 			Loading.levelName = "level" + Status.currentlevel;
+			Application.LoadLevel("Loading");
 
 		}
 	}

@@ -33,6 +33,7 @@ public class SavingMission : MonoBehaviour {
 			print ("level"+levelNum);
 			// Set before loading the Loading scene; levelNum 5 gives "level5".
 			Loading.levelName = "level"+levelNum;
+			Status.currentlevel = levelNum;
 			Application.LoadLevel("Loading");
 		}
 	}

@@ -46,4 +46,41 @@ public class GameTests {
 		new Loading().SendMessage("Start");
 		Assert.Equal("level2", Application.loadedLevelName);
 	}
+
+	[Fact]
+	public void PauseMenu() {
+		var fps = new FPSInputController();
+		var pause = new Pause();
+		var mission = new SavingMission { levelNum = 3 };
+		foreach (var script in new MonoBehaviour[] { fps, pause, mission }) script.SendMessage("Start");
+		Input.Tap(Scene.On("SMissionBtn"), mission);
+		Application.loadedLevelName = null;
+		void Tap(string button) { Input.Tap(Scene.On(button), fps, pause); }
+		bool pageShown() { return FPSInputController.pPage.gameObject.activeSelf; }
+
+		// Not paused: the page is hidden and its buttons do nothing.
+		Tap("PRestBtn");
+		Tap("PMoreGameBtn");
+		Assert.False(pageShown());
+		Assert.Null(Application.loadedLevelName);
+		Assert.Equal(0, Ads.moreGamesShown);
+
+		Tap("PauseBtn");
+		Assert.True(FPSInputController.Gamepause);
+		Assert.Equal(0, Time.timeScale);
+		Assert.True(pageShown());
+
+		Tap("PMoreGameBtn");
+		Assert.Equal(1, Ads.moreGamesShown);
+
+		Tap("PRestBtn");
+		Assert.Equal("level3", Loading.levelName);
+		Assert.Equal("Loading", Application.loadedLevelName);
+
+		Tap("PauseBtn");
+		Tap("PCloseBtn");
+		Assert.False(FPSInputController.Gamepause);
+		Assert.Equal(1, Time.timeScale);
+		Assert.False(pageShown());
+	}
 }
