@@ -26,6 +26,8 @@ Tap("PMoreGameBtn");
 Tap("PRestBtn");
 Tap("PauseBtn");
 Tap("PCloseBtn");
+Tap("PauseBtn");
+Tap("PHomeBtn");
 
 new GSConfig().SendMessage("authenticationSucceededEvent", "player");
 Console.WriteLine("3. sign-in message: GSConfig.isSignG=" + GSConfig.isSignG);

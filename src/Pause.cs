@@ -45,6 +45,7 @@ public class Pause : MonoBehaviour {
 		{
 			Time.timeScale=1;
 			FPSInputController.Gamepause=false;
+			FPSInputController.pPage.gameObject.SetActive(false);
 		}
 
 		if (pMoregameBtn.GetScreenRect().Contains(position) && FPSInputController.Gamepause) {

@@ -82,5 +82,11 @@ public class GameTests {
 		Assert.False(FPSInputController.Gamepause);
 		Assert.Equal(1, Time.timeScale);
 		Assert.False(pageShown());
+
+		Tap("PauseBtn");
+		Tap("PHomeBtn");
+		Assert.False(FPSInputController.Gamepause);
+		Assert.Equal(1, Time.timeScale);
+		Assert.False(pageShown());
 	}
 }
